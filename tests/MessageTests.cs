@@ -15,7 +15,7 @@ public class MessageTests
         CustomTimeouts = new AnalyzerResourceOptions.Types.CustomTimeouts { Create = 1.5, Update = 2, Delete = 3 },
     };
 
-    static T RoundTrip<T>(T message, MessageParser<T> parser, string json) where T : IMessage<T>
+    static void RoundTrip<T>(T message, MessageParser<T> parser, string json) where T : IMessage<T>
     {
         byte[] bytes = message.ToByteArray();
         Assert.Equal(bytes.Length, message.CalculateSize());
@@ -23,7 +23,6 @@ public class MessageTests
         Assert.Equal(message, parsed);
         Assert.Equal(message.GetHashCode(), parsed.GetHashCode());
         Assert.Equal(json, parsed.ToString());
-        return parsed;
     }
 
     [Fact]

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Threading.Tasks;
-using Google.Protobuf.Reflection;
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using Grpc.Net.Client;
