@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Collections.Generic;
 using System.Diagnostics;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
@@ -352,7 +351,7 @@ namespace Valnorex
                 return;
             // Entries are appended in order, with no check for duplicate names. Merging the same
             // message twice lists each key twice.
-            missingKeys_.Add((IEnumerable<Types.MissingKey>)other.missingKeys_);
+            missingKeys_.Add(other.missingKeys_);
             _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
         }
 
